@@ -4,25 +4,25 @@ namespace LeanCloud.Play.Protocol {
   /// <summary>
   /// 更新房间系统属性反馈
   /// </summary>
-  public sealed class UpdateSysPropertyResponse : LC.Google.Protobuf.IMessage<UpdateSysPropertyResponse> {
+  public sealed class UpdateSysPropertyResponse : Google.Protobuf.IMessage<UpdateSysPropertyResponse> {
     /// <summary>
     /// A single shared parser builds empty instances and fills them through
     /// MergeFrom(CodedInputStream).
     /// </summary>
-    private static readonly LC.Google.Protobuf.MessageParser<UpdateSysPropertyResponse> _parser = new LC.Google.Protobuf.MessageParser<UpdateSysPropertyResponse>(() => new UpdateSysPropertyResponse());
-    private LC.Google.Protobuf.UnknownFieldSet _unknownFields;
+    private static readonly Google.Protobuf.MessageParser<UpdateSysPropertyResponse> _parser = new Google.Protobuf.MessageParser<UpdateSysPropertyResponse>(() => new UpdateSysPropertyResponse());
+    private Google.Protobuf.UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static LC.Google.Protobuf.MessageParser<UpdateSysPropertyResponse> Parser { get { return _parser; } }
+    public static Google.Protobuf.MessageParser<UpdateSysPropertyResponse> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static LC.Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+    public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
       // The index is this message's position in the descriptor file; it must match the order of
       // message declarations there, or reflection returns another type's descriptor.
       get { return global::LeanCloud.Play.Protocol.MessagesReflection.Descriptor.MessageTypes[19]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    LC.Google.Protobuf.Reflection.MessageDescriptor LC.Google.Protobuf.IMessage.Descriptor {
+    Google.Protobuf.Reflection.MessageDescriptor Google.Protobuf.IMessage.Descriptor {
       get { return Descriptor; }
     }
 
@@ -35,7 +35,7 @@ namespace LeanCloud.Play.Protocol {
       // The nested message is cloned so the copy and the source do not share a mutable
       // RoomSystemProperty.
       sysAttr_ = other.sysAttr_ != null ? other.sysAttr_.Clone() : null;
-      _unknownFields = LC.Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+      _unknownFields = Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -95,11 +95,11 @@ namespace LeanCloud.Play.Protocol {
     public override string ToString() {
       // Output is the diagnostic JSON form, intended for logs and debugging rather than for the
       // wire.
-      return LC.Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
+      return Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public void WriteTo(LC.Google.Protobuf.CodedOutputStream output) {
+    public void WriteTo(Google.Protobuf.CodedOutputStream output) {
       if (sysAttr_ != null) {
         // Tag 10 is field number 1 shifted left three bits (8) plus wire type 2
         // (length-delimited), so the nested room property follows as a length prefix and its
@@ -118,7 +118,7 @@ namespace LeanCloud.Play.Protocol {
       if (sysAttr_ != null) {
         // One byte for tag 10, plus the length prefix and body of the nested message as computed
         // by the library.
-        size += 1 + LC.Google.Protobuf.CodedOutputStream.ComputeMessageSize(SysAttr);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize(SysAttr);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -142,11 +142,11 @@ namespace LeanCloud.Play.Protocol {
       }
       // The unknown fields of both messages are combined, so neither side's unrecognised data is
       // lost.
-      _unknownFields = LC.Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public void MergeFrom(LC.Google.Protobuf.CodedInputStream input) {
+    public void MergeFrom(Google.Protobuf.CodedInputStream input) {
       uint tag;
       // ReadTag returns 0 at the end of the input, which ends the loop; fields can arrive in any
       // order and may repeat.
@@ -155,7 +155,7 @@ namespace LeanCloud.Play.Protocol {
           default:
             // Unrecognised tags are kept rather than dropped, so a message decoded and written
             // again still carries fields this type does not know.
-            _unknownFields = LC.Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
           // A repeated occurrence of field 1 merges into the existing nested message instead of
           // replacing it, as protobuf requires for embedded messages.
@@ -176,20 +176,20 @@ namespace LeanCloud.Play.Protocol {
   /// <summary>
   /// 更新房间系统属性通知
   /// </summary>
-  public sealed class UpdateSysPropertyNotification : LC.Google.Protobuf.IMessage<UpdateSysPropertyNotification> {
-    private static readonly LC.Google.Protobuf.MessageParser<UpdateSysPropertyNotification> _parser = new LC.Google.Protobuf.MessageParser<UpdateSysPropertyNotification>(() => new UpdateSysPropertyNotification());
-    private LC.Google.Protobuf.UnknownFieldSet _unknownFields;
+  public sealed class UpdateSysPropertyNotification : Google.Protobuf.IMessage<UpdateSysPropertyNotification> {
+    private static readonly Google.Protobuf.MessageParser<UpdateSysPropertyNotification> _parser = new Google.Protobuf.MessageParser<UpdateSysPropertyNotification>(() => new UpdateSysPropertyNotification());
+    private Google.Protobuf.UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static LC.Google.Protobuf.MessageParser<UpdateSysPropertyNotification> Parser { get { return _parser; } }
+    public static Google.Protobuf.MessageParser<UpdateSysPropertyNotification> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static LC.Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+    public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
       // This index also has to match the message's declared position in the descriptor file.
       get { return global::LeanCloud.Play.Protocol.MessagesReflection.Descriptor.MessageTypes[20]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    LC.Google.Protobuf.Reflection.MessageDescriptor LC.Google.Protobuf.IMessage.Descriptor {
+    Google.Protobuf.Reflection.MessageDescriptor Google.Protobuf.IMessage.Descriptor {
       get { return Descriptor; }
     }
 
@@ -200,7 +200,7 @@ namespace LeanCloud.Play.Protocol {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public UpdateSysPropertyNotification(UpdateSysPropertyNotification other) : this() {
       sysAttr_ = other.sysAttr_ != null ? other.sysAttr_.Clone() : null;
-      _unknownFields = LC.Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+      _unknownFields = Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -251,11 +251,11 @@ namespace LeanCloud.Play.Protocol {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override string ToString() {
-      return LC.Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
+      return Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public void WriteTo(LC.Google.Protobuf.CodedOutputStream output) {
+    public void WriteTo(Google.Protobuf.CodedOutputStream output) {
       if (sysAttr_ != null) {
         output.WriteRawTag(10);
         output.WriteMessage(SysAttr);
@@ -269,7 +269,7 @@ namespace LeanCloud.Play.Protocol {
     public int CalculateSize() {
       int size = 0;
       if (sysAttr_ != null) {
-        size += 1 + LC.Google.Protobuf.CodedOutputStream.ComputeMessageSize(SysAttr);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeMessageSize(SysAttr);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -288,16 +288,16 @@ namespace LeanCloud.Play.Protocol {
         }
         SysAttr.MergeFrom(other.SysAttr);
       }
-      _unknownFields = LC.Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public void MergeFrom(LC.Google.Protobuf.CodedInputStream input) {
+    public void MergeFrom(Google.Protobuf.CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
           default:
-            _unknownFields = LC.Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
           case 10: {
             if (sysAttr_ == null) {
@@ -314,23 +314,23 @@ namespace LeanCloud.Play.Protocol {
   /// <summary>
   /// 更新主机玩家
   /// </summary>
-  public sealed class UpdateMasterClientRequest : LC.Google.Protobuf.IMessage<UpdateMasterClientRequest> {
+  public sealed class UpdateMasterClientRequest : Google.Protobuf.IMessage<UpdateMasterClientRequest> {
     /// <summary>
     /// The same decoding rules apply here: field 1 is a varint int32, and any other tag is kept as
     /// an unknown field.
     /// </summary>
-    private static readonly LC.Google.Protobuf.MessageParser<UpdateMasterClientRequest> _parser = new LC.Google.Protobuf.MessageParser<UpdateMasterClientRequest>(() => new UpdateMasterClientRequest());
-    private LC.Google.Protobuf.UnknownFieldSet _unknownFields;
+    private static readonly Google.Protobuf.MessageParser<UpdateMasterClientRequest> _parser = new Google.Protobuf.MessageParser<UpdateMasterClientRequest>(() => new UpdateMasterClientRequest());
+    private Google.Protobuf.UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static LC.Google.Protobuf.MessageParser<UpdateMasterClientRequest> Parser { get { return _parser; } }
+    public static Google.Protobuf.MessageParser<UpdateMasterClientRequest> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static LC.Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+    public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
       get { return global::LeanCloud.Play.Protocol.MessagesReflection.Descriptor.MessageTypes[21]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    LC.Google.Protobuf.Reflection.MessageDescriptor LC.Google.Protobuf.IMessage.Descriptor {
+    Google.Protobuf.Reflection.MessageDescriptor Google.Protobuf.IMessage.Descriptor {
       get { return Descriptor; }
     }
 
@@ -342,7 +342,7 @@ namespace LeanCloud.Play.Protocol {
     public UpdateMasterClientRequest(UpdateMasterClientRequest other) : this() {
       // The int is copied by value; only the unknown field set needs a separate clone.
       masterActorId_ = other.masterActorId_;
-      _unknownFields = LC.Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+      _unknownFields = Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -395,11 +395,11 @@ namespace LeanCloud.Play.Protocol {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override string ToString() {
-      return LC.Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
+      return Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public void WriteTo(LC.Google.Protobuf.CodedOutputStream output) {
+    public void WriteTo(Google.Protobuf.CodedOutputStream output) {
       // Zero is the proto3 default and is never written, so an actor id of 0 cannot be told apart
       // from an absent one on the wire.
       if (MasterActorId != 0) {
@@ -421,7 +421,7 @@ namespace LeanCloud.Play.Protocol {
       if (MasterActorId != 0) {
         // One byte for the tag plus the varint length of the value: an id of 5 takes 1 + 1 = 2
         // bytes, and a negative id is sign-extended to ten varint bytes, so it takes 1 + 10 = 11.
-        size += 1 + LC.Google.Protobuf.CodedOutputStream.ComputeInt32Size(MasterActorId);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(MasterActorId);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -438,16 +438,16 @@ namespace LeanCloud.Play.Protocol {
       if (other.MasterActorId != 0) {
         MasterActorId = other.MasterActorId;
       }
-      _unknownFields = LC.Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public void MergeFrom(LC.Google.Protobuf.CodedInputStream input) {
+    public void MergeFrom(Google.Protobuf.CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
           default:
-            _unknownFields = LC.Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
           // If field 1 appears more than once, the last value read wins.
           case 8: {
@@ -463,19 +463,19 @@ namespace LeanCloud.Play.Protocol {
   /// 更新主机玩家
   /// 反馈
   /// </summary>
-  public sealed class UpdateMasterClientResponse : LC.Google.Protobuf.IMessage<UpdateMasterClientResponse> {
-    private static readonly LC.Google.Protobuf.MessageParser<UpdateMasterClientResponse> _parser = new LC.Google.Protobuf.MessageParser<UpdateMasterClientResponse>(() => new UpdateMasterClientResponse());
-    private LC.Google.Protobuf.UnknownFieldSet _unknownFields;
+  public sealed class UpdateMasterClientResponse : Google.Protobuf.IMessage<UpdateMasterClientResponse> {
+    private static readonly Google.Protobuf.MessageParser<UpdateMasterClientResponse> _parser = new Google.Protobuf.MessageParser<UpdateMasterClientResponse>(() => new UpdateMasterClientResponse());
+    private Google.Protobuf.UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static LC.Google.Protobuf.MessageParser<UpdateMasterClientResponse> Parser { get { return _parser; } }
+    public static Google.Protobuf.MessageParser<UpdateMasterClientResponse> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static LC.Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+    public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
       get { return global::LeanCloud.Play.Protocol.MessagesReflection.Descriptor.MessageTypes[22]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    LC.Google.Protobuf.Reflection.MessageDescriptor LC.Google.Protobuf.IMessage.Descriptor {
+    Google.Protobuf.Reflection.MessageDescriptor Google.Protobuf.IMessage.Descriptor {
       get { return Descriptor; }
     }
 
@@ -486,7 +486,7 @@ namespace LeanCloud.Play.Protocol {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public UpdateMasterClientResponse(UpdateMasterClientResponse other) : this() {
       masterActorId_ = other.masterActorId_;
-      _unknownFields = LC.Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+      _unknownFields = Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -537,11 +537,11 @@ namespace LeanCloud.Play.Protocol {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override string ToString() {
-      return LC.Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
+      return Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public void WriteTo(LC.Google.Protobuf.CodedOutputStream output) {
+    public void WriteTo(Google.Protobuf.CodedOutputStream output) {
       if (MasterActorId != 0) {
         output.WriteRawTag(8);
         output.WriteInt32(MasterActorId);
@@ -555,7 +555,7 @@ namespace LeanCloud.Play.Protocol {
     public int CalculateSize() {
       int size = 0;
       if (MasterActorId != 0) {
-        size += 1 + LC.Google.Protobuf.CodedOutputStream.ComputeInt32Size(MasterActorId);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(MasterActorId);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -571,16 +571,16 @@ namespace LeanCloud.Play.Protocol {
       if (other.MasterActorId != 0) {
         MasterActorId = other.MasterActorId;
       }
-      _unknownFields = LC.Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public void MergeFrom(LC.Google.Protobuf.CodedInputStream input) {
+    public void MergeFrom(Google.Protobuf.CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
           default:
-            _unknownFields = LC.Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
           case 8: {
             MasterActorId = input.ReadInt32();
@@ -594,19 +594,19 @@ namespace LeanCloud.Play.Protocol {
   /// <summary>
   /// 更新主机玩家通知
   /// </summary>
-  public sealed class UpdateMasterClientNotification : LC.Google.Protobuf.IMessage<UpdateMasterClientNotification> {
-    private static readonly LC.Google.Protobuf.MessageParser<UpdateMasterClientNotification> _parser = new LC.Google.Protobuf.MessageParser<UpdateMasterClientNotification>(() => new UpdateMasterClientNotification());
-    private LC.Google.Protobuf.UnknownFieldSet _unknownFields;
+  public sealed class UpdateMasterClientNotification : Google.Protobuf.IMessage<UpdateMasterClientNotification> {
+    private static readonly Google.Protobuf.MessageParser<UpdateMasterClientNotification> _parser = new Google.Protobuf.MessageParser<UpdateMasterClientNotification>(() => new UpdateMasterClientNotification());
+    private Google.Protobuf.UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static LC.Google.Protobuf.MessageParser<UpdateMasterClientNotification> Parser { get { return _parser; } }
+    public static Google.Protobuf.MessageParser<UpdateMasterClientNotification> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static LC.Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+    public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
       get { return global::LeanCloud.Play.Protocol.MessagesReflection.Descriptor.MessageTypes[23]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    LC.Google.Protobuf.Reflection.MessageDescriptor LC.Google.Protobuf.IMessage.Descriptor {
+    Google.Protobuf.Reflection.MessageDescriptor Google.Protobuf.IMessage.Descriptor {
       get { return Descriptor; }
     }
 
@@ -617,7 +617,7 @@ namespace LeanCloud.Play.Protocol {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public UpdateMasterClientNotification(UpdateMasterClientNotification other) : this() {
       masterActorId_ = other.masterActorId_;
-      _unknownFields = LC.Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+      _unknownFields = Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -668,11 +668,11 @@ namespace LeanCloud.Play.Protocol {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override string ToString() {
-      return LC.Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
+      return Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public void WriteTo(LC.Google.Protobuf.CodedOutputStream output) {
+    public void WriteTo(Google.Protobuf.CodedOutputStream output) {
       if (MasterActorId != 0) {
         output.WriteRawTag(8);
         output.WriteInt32(MasterActorId);
@@ -686,7 +686,7 @@ namespace LeanCloud.Play.Protocol {
     public int CalculateSize() {
       int size = 0;
       if (MasterActorId != 0) {
-        size += 1 + LC.Google.Protobuf.CodedOutputStream.ComputeInt32Size(MasterActorId);
+        size += 1 + Google.Protobuf.CodedOutputStream.ComputeInt32Size(MasterActorId);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -702,16 +702,16 @@ namespace LeanCloud.Play.Protocol {
       if (other.MasterActorId != 0) {
         MasterActorId = other.MasterActorId;
       }
-      _unknownFields = LC.Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public void MergeFrom(LC.Google.Protobuf.CodedInputStream input) {
+    public void MergeFrom(Google.Protobuf.CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
           default:
-            _unknownFields = LC.Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
           case 8: {
             MasterActorId = input.ReadInt32();

@@ -1,9 +1,9 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-using pb = global::LC.Google.Protobuf;
-using pbc = global::LC.Google.Protobuf.Collections;
-using pbr = global::LC.Google.Protobuf.Reflection;
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace LeanCloud.Play.Protocol {
 
@@ -217,7 +217,7 @@ namespace LeanCloud.Play.Protocol {
       // ends up bound to the wrong parser and accessors, or the library rejects the mismatch when
       // it builds the descriptor.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::LC.Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::LeanCloud.Play.Protocol.CommandType), typeof(global::LeanCloud.Play.Protocol.OpType), }, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::LeanCloud.Play.Protocol.IntValue), global::LeanCloud.Play.Protocol.IntValue.Parser, new[]{ "Val" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::LeanCloud.Play.Protocol.RoomSystemProperty), global::LeanCloud.Play.Protocol.RoomSystemProperty.Parser, new[]{ "Open", "Visible", "ExpectMembers", "MaxMembers" }, null, null, null),

@@ -1,8 +1,8 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-using pbc = global::LC.Google.Protobuf;
-using pbr = global::LC.Google.Protobuf.Reflection;
+using pbc = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace LeanCloud.Realtime.Internal.Protocol {
 

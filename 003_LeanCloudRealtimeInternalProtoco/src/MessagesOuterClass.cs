@@ -1,8 +1,8 @@
 #region Designer generated code
 
-using pb = global::LC.Google.Protobuf;
-using pbc = global::LC.Google.Protobuf.Collections;
-using pbr = global::LC.Google.Protobuf.Reflection;
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
 
 namespace LeanCloud.Realtime.Internal.Protocol {
 

@@ -1,0 +1,6 @@
+namespace LeanCloud.Storage.Internal.Storage
+{
+    public interface IStorage
+    {
+    }
+}
