@@ -1,7 +1,7 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-using pbc = global::Google.Protobuf;
+using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace LeanCloud.Realtime.Internal.Protocol {
