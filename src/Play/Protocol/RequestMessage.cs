@@ -6,7 +6,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace LeanCloud.Play.Protocol {
 
-  public sealed class RequestMessage : pb::IMessage<RequestMessage>, pb::IMessage
+  public sealed class RequestMessage : pb::IMessage<RequestMessage>
   {
     private static readonly pb::MessageParser<RequestMessage> _parser = new pb::MessageParser<RequestMessage>(() => new RequestMessage());
     private pb::UnknownFieldSet _unknownFields;
